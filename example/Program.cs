@@ -63,7 +63,10 @@ namespace hurricane
                     else if (item is OpCheckBox box)
                     {
                         // Ticking the box sets the value it is bound to, as the menu does on save
-                        box.cfgEntry.Value |= hardMode;
+                        if (hardMode)
+                        {
+                            box.cfgEntry.Value = true;
+                        }
                         Console.WriteLine("  check box " + box.cfgEntry.key + ": " + box.cfgEntry.Value);
                     }
                 }
