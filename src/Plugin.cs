@@ -30,7 +30,7 @@ namespace hurricane
                 orig(self, manager);
                 // Relationship tweak: red-on-red aggression depends on 'Chill_Reds' option and arena mode.
                 bool value = true;
-                if (ChillReds.TryGet(self, out value) && !self.IsArenaSession)
+                if (ChillReds.TryGet(self, out value) && value && !self.IsArenaSession)
                 {
                     // Less-aggressive rival setting when chill red mode enabled
                     StaticWorld.creatureTemplates[CreatureTemplate.Type.RedLizard.Index].relationships[CreatureTemplate.Type.RedLizard.Index] = new CreatureTemplate.Relationship(CreatureTemplate.Relationship.Type.AgressiveRival, 0.1f);
@@ -48,7 +48,7 @@ namespace hurricane
                 bool value2 = true;
                 bool flag = false;
                 // Only for story sessions / MSC present: replace RedLizard template with TrainLizard occasionally
-                if (ModManager.MSC && world.game.IsStorySession && !self.dead && (HurricaneOptions.hardMode.Value || LightningChance.TryGet(world.game, out value2)) && abstractCreature.creatureTemplate.type == CreatureTemplate.Type.RedLizard && abstractCreature.creatureTemplate == StaticWorld.creatureTemplates[CreatureTemplate.Type.RedLizard.Index] && new System.Random(Guid.NewGuid().GetHashCode()).Next(10) <= 1)
+                if (ModManager.MSC && world.game.IsStorySession && !self.dead && (HurricaneOptions.hardMode.Value || (LightningChance.TryGet(world.game, out value2) && value2)) && abstractCreature.creatureTemplate.type == CreatureTemplate.Type.RedLizard && abstractCreature.creatureTemplate == StaticWorld.creatureTemplates[CreatureTemplate.Type.RedLizard.Index] && new System.Random(Guid.NewGuid().GetHashCode()).Next(10) <= 1)
                 {
                     abstractCreature.creatureTemplate = StaticWorld.creatureTemplates[MoreSlugcats.MoreSlugcatsEnums.CreatureTemplateType.TrainLizard.Index];
                     abstractCreature.creatureTemplate.type = MoreSlugcats.MoreSlugcatsEnums.CreatureTemplateType.TrainLizard;
@@ -73,7 +73,7 @@ namespace hurricane
                     bool value4 = true;
 
                     // Buffed values only if feature enabled and it's a story session
-                    if (BuffedCreatures.TryGet(world.game, out value4) && world.game.IsStorySession)
+                    if (BuffedCreatures.TryGet(world.game, out value4) && value4 && world.game.IsStorySession)
                     {
                         if (value3 == "BlueLizard")
                         {
@@ -1130,6 +1130,7 @@ namespace hurricane
                             lizardParams.danger = 0.8f;
                             lizardParams.aggressionCurveExponent = 0.7f;
                             lizardParams.headShieldAngle = 100f;
+                            lizardParams.tongue = false;
                             if (ModManager.MMF && MoreSlugcats.MMF.cfgAlphaRedLizards.Value)
                             {
                                 lizardParams.tongue = true;

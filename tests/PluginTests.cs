@@ -145,6 +145,21 @@ namespace hurricane
         }
 
         [Fact]
+        public void FeaturesSetToFalse_AreOff()
+        {
+            SlugcatStats.Name name = new SlugcatStats.Name("Off");
+            SlugBaseCharacter character = SlugBaseCharacter.Create(name);
+            foreach (string feature in new[] { "Chill_Reds", "Lightning_Chance", "Buffed_Creatures" })
+            {
+                character.Features[feature] = false;
+            }
+            World world = new World(new RainWorldGame(new ProcessManager { playingAs = name }));
+            Assert.Same(CreatureTemplate.Relationship.Type.Attacks, RedVsRed().type);
+            AssertBreeds(world, 4);
+            Assert.Equal(0, Trains(world));
+        }
+
+        [Fact]
         public void StoryGameWithoutChillReds_MakesRedsAttack()
         {
             Game(false, "Chill_Reds");
@@ -189,13 +204,17 @@ namespace hurricane
         [InlineData(false, true, 25f)]
         public void StandardRedLizard_FollowsAlphaRedLizards(bool mmf, bool alpha, float biteRadBonus)
         {
+            // First with the setting on, so that a tongue left from it shows
+            ModManager.MMF = true;
+            MMF.cfgAlphaRedLizards.Value = true;
+            Make(CreatureTemplate.Type.RedLizard, Game(false));
             ModManager.MMF = mmf;
             MMF.cfgAlphaRedLizards.Value = alpha;
             LizardBreedParams p = Make(CreatureTemplate.Type.RedLizard, Game(false)).lizardParams;
             Assert.Equal(biteRadBonus, p.biteRadBonus);
+            Assert.Equal(biteRadBonus == 5f, p.tongue);
             if (biteRadBonus == 5f)
             {
-                Assert.True(p.tongue);
                 Assert.Equal(350f, p.tongueAttackRange);
             }
         }
