@@ -46,11 +46,17 @@ namespace hurricane
 
         static World Game(bool arena, params string[] features)
         {
+            return Game(arena, true, features);
+        }
+
+        // A game whose story character sets each feature given to the value given
+        static World Game(bool arena, bool value, params string[] features)
+        {
             SlugcatStats.Name name = new SlugcatStats.Name("Test");
             SlugBaseCharacter character = SlugBaseCharacter.Create(name);
             foreach (string feature in features)
             {
-                character.Features[feature] = true;
+                character.Features[feature] = value;
             }
             return new World(new RainWorldGame(new ProcessManager { arenaSession = arena, playingAs = name }));
         }
@@ -147,13 +153,7 @@ namespace hurricane
         [Fact]
         public void FeaturesSetToFalse_AreOff()
         {
-            SlugcatStats.Name name = new SlugcatStats.Name("Off");
-            SlugBaseCharacter character = SlugBaseCharacter.Create(name);
-            foreach (string feature in new[] { "Chill_Reds", "Lightning_Chance", "Buffed_Creatures" })
-            {
-                character.Features[feature] = false;
-            }
-            World world = new World(new RainWorldGame(new ProcessManager { playingAs = name }));
+            World world = Game(false, false, "Chill_Reds", "Lightning_Chance", "Buffed_Creatures");
             Assert.Same(CreatureTemplate.Relationship.Type.Attacks, RedVsRed().type);
             AssertBreeds(world, 4);
             Assert.Equal(0, Trains(world));
