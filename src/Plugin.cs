@@ -29,8 +29,7 @@ namespace hurricane
             {
                 orig(self, manager);
                 // Relationship tweak: red-on-red aggression depends on 'Chill_Reds' option and arena mode.
-                bool value = true;
-                if (ChillReds.TryGet(self, out value) && value && !self.IsArenaSession)
+                if (ChillReds.TryGet(self, out bool chillReds) && chillReds && !self.IsArenaSession)
                 {
                     // Less-aggressive rival setting when chill red mode enabled
                     StaticWorld.creatureTemplates[CreatureTemplate.Type.RedLizard.Index].relationships[CreatureTemplate.Type.RedLizard.Index] = new CreatureTemplate.Relationship(CreatureTemplate.Relationship.Type.AgressiveRival, 0.1f);
@@ -45,37 +44,35 @@ namespace hurricane
             // for a small chance during story sessions when hard mode or the 'Lightning_Chance' option is enabled.
             On.Lizard.ctor += (orig, self, abstractCreature, world) =>
             {
-                bool value2 = true;
-                bool flag = false;
+                bool madeTrainLizard = false;
                 // Only for story sessions / MSC present: replace RedLizard template with TrainLizard occasionally
-                if (ModManager.MSC && world.game.IsStorySession && !self.dead && (HurricaneOptions.hardMode.Value || (LightningChance.TryGet(world.game, out value2) && value2)) && abstractCreature.creatureTemplate.type == CreatureTemplate.Type.RedLizard && abstractCreature.creatureTemplate == StaticWorld.creatureTemplates[CreatureTemplate.Type.RedLizard.Index] && new System.Random(Guid.NewGuid().GetHashCode()).Next(10) <= 1)
+                if (ModManager.MSC && world.game.IsStorySession && !self.dead && (HurricaneOptions.hardMode.Value || (LightningChance.TryGet(world.game, out bool lightningChance) && lightningChance)) && abstractCreature.creatureTemplate.type == CreatureTemplate.Type.RedLizard && abstractCreature.creatureTemplate == StaticWorld.creatureTemplates[CreatureTemplate.Type.RedLizard.Index] && new System.Random(Guid.NewGuid().GetHashCode()).Next(10) <= 1)
                 {
                     abstractCreature.creatureTemplate = StaticWorld.creatureTemplates[MoreSlugcats.MoreSlugcatsEnums.CreatureTemplateType.TrainLizard.Index];
                     abstractCreature.creatureTemplate.type = MoreSlugcats.MoreSlugcatsEnums.CreatureTemplateType.TrainLizard;
-                    flag = true;
+                    madeTrainLizard = true;
                 }
 
                 // Call original constructor to finish initialization
                 orig(self, abstractCreature, world);
 
                 // Ensure replaced template shows its proper type in story sessions
-                if (world.game.IsStorySession && flag)
+                if (world.game.IsStorySession && madeTrainLizard)
                 {
                     self.Template.type = MoreSlugcats.MoreSlugcatsEnums.CreatureTemplateType.TrainLizard;
                     return;
                 }
 
                 // --- Customize per-type lizard breed params, with buffed values when enabled ---
-                if (!flag && abstractCreature.creatureTemplate != StaticWorld.creatureTemplates[MoreSlugcats.MoreSlugcatsEnums.CreatureTemplateType.TrainLizard.Index] && self.Template != StaticWorld.creatureTemplates[MoreSlugcats.MoreSlugcatsEnums.CreatureTemplateType.TrainLizard.Index])
+                if (!madeTrainLizard && abstractCreature.creatureTemplate != StaticWorld.creatureTemplates[MoreSlugcats.MoreSlugcatsEnums.CreatureTemplateType.TrainLizard.Index] && self.Template != StaticWorld.creatureTemplates[MoreSlugcats.MoreSlugcatsEnums.CreatureTemplateType.TrainLizard.Index])
                 {
                     LizardBreedParams lizardParams = self.lizardParams;
-                    string value3 = self.abstractCreature.creatureTemplate.type.value;
-                    bool value4 = true;
+                    string breedName = self.abstractCreature.creatureTemplate.type.value;
 
                     // Buffed values only if feature enabled and it's a story session
-                    if (BuffedCreatures.TryGet(world.game, out value4) && value4 && world.game.IsStorySession)
+                    if (BuffedCreatures.TryGet(world.game, out bool buffedCreatures) && buffedCreatures && world.game.IsStorySession)
                     {
-                        if (value3 == "BlueLizard")
+                        if (breedName == "BlueLizard")
                         {
                             // Re-tuned BlueLizard params for "buffed creatures"
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
@@ -155,7 +152,7 @@ namespace hurricane
                             lizardParams.tamingDifficulty = 1.1f;
                             return;
                         }
-                        else if (value3 == "BlackLizard")
+                        else if (breedName == "BlackLizard")
                         {
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
                             lizardParams.terrainSpeeds[2] = new LizardBreedParams.SpeedMultiplier(1.2f, 1f, 0.8f, 1f);
@@ -227,7 +224,7 @@ namespace hurricane
                             lizardParams.tamingDifficulty = 4f;
                             return;
                         }
-                        else if (value3 == "PinkLizard")
+                        else if (breedName == "PinkLizard")
                         {
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
                             lizardParams.terrainSpeeds[2] = new LizardBreedParams.SpeedMultiplier(1.2f, 1f, 0.8f, 1f);
@@ -299,7 +296,7 @@ namespace hurricane
                             lizardParams.tamingDifficulty = 1f;
                             return;
                         }
-                        else if (value3 == "GreenLizard")
+                        else if (breedName == "GreenLizard")
                         {
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 0.8f, 1.7f);
                             lizardParams.terrainSpeeds[2] = new LizardBreedParams.SpeedMultiplier(0.8f, 1f, 0.8f, 1.7f);
@@ -377,7 +374,7 @@ namespace hurricane
                             lizardParams.tamingDifficulty = 0.8f;
                             return;
                         }
-                        else if (value3 == "YellowLizard")
+                        else if (breedName == "YellowLizard")
                         {
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
                             lizardParams.terrainSpeeds[2] = new LizardBreedParams.SpeedMultiplier(1.2f, 1f, 0.8f, 1f);
@@ -449,7 +446,7 @@ namespace hurricane
                             lizardParams.tamingDifficulty = 3f;
                             return;
                         }
-                        else if (value3 == "WhiteLizard")
+                        else if (breedName == "WhiteLizard")
                         {
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
                             lizardParams.terrainSpeeds[2] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
@@ -534,7 +531,7 @@ namespace hurricane
                             lizardParams.tongueChance = 0.1f;
                             return;
                         }
-                        else if (value3 == "RedLizard")
+                        else if (breedName == "RedLizard")
                         {
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
                             lizardParams.terrainSpeeds[2] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 0.9f, 1f);
@@ -612,7 +609,7 @@ namespace hurricane
                             lizardParams.tamingDifficulty = 7f;
                             return;
                         }
-                        else if (value3 == "Salamander")
+                        else if (breedName == "Salamander")
                         {
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
                             lizardParams.terrainSpeeds[2] = new LizardBreedParams.SpeedMultiplier(1.2f, 1f, 0.8f, 1f);
@@ -699,7 +696,7 @@ namespace hurricane
                     }
                     else
                     {
-                        if (value3 == "PinkLizard")
+                        if (breedName == "PinkLizard")
                         {
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
                             lizardParams.terrainSpeeds[2] = new LizardBreedParams.SpeedMultiplier(1.2f, 1f, 0.8f, 1f);
@@ -774,7 +771,7 @@ namespace hurricane
                             lizardParams.tamingDifficulty = 1f;
                             return;
                         }
-                        else if (value3 == "GreenLizard")
+                        else if (breedName == "GreenLizard")
                         {
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 0.8f, 1.7f);
                             lizardParams.terrainSpeeds[2] = new LizardBreedParams.SpeedMultiplier(0.8f, 1f, 0.8f, 1.7f);
@@ -855,7 +852,7 @@ namespace hurricane
                             lizardParams.tamingDifficulty = 0.8f;
                             return;
                         }
-                        else if (value3 == "BlueLizard")
+                        else if (breedName == "BlueLizard")
                         {
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
                             lizardParams.terrainSpeeds[2] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
@@ -937,7 +934,7 @@ namespace hurricane
                             lizardParams.tamingDifficulty = 1.1f;
                             return;
                         }
-                        else if (value3 == "YellowLizard")
+                        else if (breedName == "YellowLizard")
                         {
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
                             lizardParams.terrainSpeeds[2] = new LizardBreedParams.SpeedMultiplier(1.2f, 1f, 0.8f, 1f);
@@ -1012,7 +1009,7 @@ namespace hurricane
                             lizardParams.tamingDifficulty = 3f;
                             return;
                         }
-                        else if (value3 == "WhiteLizard")
+                        else if (breedName == "WhiteLizard")
                         {
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
                             lizardParams.terrainSpeeds[2] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
@@ -1100,7 +1097,7 @@ namespace hurricane
                             lizardParams.tongueChance = 0.1f;
                             return;
                         }
-                        else if (value3 == "RedLizard")
+                        else if (breedName == "RedLizard")
                         {
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
                             lizardParams.terrainSpeeds[2] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 0.9f, 1f);
@@ -1185,7 +1182,7 @@ namespace hurricane
                             lizardParams.tamingDifficulty = 7f;
                             return;
                         }
-                        else if (value3 == "BlackLizard")
+                        else if (breedName == "BlackLizard")
                         {
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
                             lizardParams.terrainSpeeds[2] = new LizardBreedParams.SpeedMultiplier(1.2f, 1f, 0.8f, 1f);
@@ -1260,7 +1257,7 @@ namespace hurricane
                             lizardParams.tamingDifficulty = 4f;
                             return;
                         }
-                        else if (value3 == "Salamander")
+                        else if (breedName == "Salamander")
                         {
                             lizardParams.terrainSpeeds[1] = new LizardBreedParams.SpeedMultiplier(1f, 1f, 1f, 1f);
                             lizardParams.terrainSpeeds[2] = new LizardBreedParams.SpeedMultiplier(1.2f, 1f, 0.8f, 1f);
