@@ -9,9 +9,9 @@ namespace hurricane
     sealed class Plugin : BepInEx.BaseUnityPlugin
     {
         // SlugBase features used to toggle mod behavior per-session.
-        public static readonly SlugBase.Features.GameFeature<bool> ChillReds = SlugBase.Features.GameFeature.Or("Chill_Reds", false);
-        public static readonly SlugBase.Features.GameFeature<bool> LightningChance = SlugBase.Features.GameFeature.Or("Lightning_Chance", false);
-        public static readonly SlugBase.Features.GameFeature<bool> BuffedCreatures = SlugBase.Features.GameFeature.Or("Buffed_Creatures", false);
+        public static readonly GameFeature<bool> ChillReds = GameFeature.Or("Chill_Reds", false);
+        public static readonly GameFeature<bool> LightningChance = GameFeature.Or("Lightning_Chance", false);
+        public static readonly GameFeature<bool> BuffedCreatures = GameFeature.Or("Buffed_Creatures", false);
 
         // Hook registration: register MachineConnector option interface and:
         // - On each game start, modify Red Lizard relationship depending on options and session type.
